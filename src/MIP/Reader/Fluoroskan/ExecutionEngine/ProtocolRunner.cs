@@ -19,7 +19,7 @@ namespace Brimerel.MIP.Reader.Fluoroskan.ExecutionEngine
         /// <summary>
         /// Overwrites base constructor to use the Fluoroskan StepCreator 
         /// </summary>
-        /// <param name="stepCreator">Normally the StepCreator injected is from.Brimerel.MIP.Reader.Fluoroskan.ProtocolRunner.StepCreator.StepCreator but any StepCreator implementing the same methods should work. />.</param>
+        /// <param name="stepCreator">Normally the StepCreator injected is from Brimerel.MIP.Reader.Fluoroskan.ProtocolRunner.StepCreator.StepCreator but any StepCreator implementing the same methods should work.</param>
         public ProtocolRunner(IExecutableStepCreator stepCreator) 
             : base(stepCreator)
         {
